@@ -2,8 +2,9 @@ using System.Linq;
 using System.Windows.Forms;
 using CodeArchitects.VB6Library;
 using Microsoft.VisualBasic;
-using Project1;
 using Xunit;
+
+namespace Project1;
 
 public class RegistryFunctionsTests
 {
