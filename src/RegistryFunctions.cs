@@ -20,7 +20,7 @@ internal sealed class RegistryFunctions
 		Interaction.SaveSetting(AppName, ((Control)frm).Name, "Height", frm.Height.ToString());
 		// WindowState is stored as its integer value, so reading it back needs a cast to the enum.
 		Interaction.SaveSetting(AppName, ((Control)frm).Name, "WindowState", ((int)frm.WindowState).ToString());
-		return default(object);
+		return null;
 	}
 
 	public static void DeleteFormSettings(string AppName, VB6Form frm)
